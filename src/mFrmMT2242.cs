@@ -31,6 +31,38 @@ namespace MT2242
 {
 	public partial class mFrmMT2242 : System.Windows.Forms.Form
 	{
+        // '印刷ボタン: 客数を集計して、帳票をプレビューする
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            ModMT2242_Main.gintRbnFlag1 = rbnColor.Checked ? 1 : rbnSize.Checked ? 2 : rbnColorSize.Checked ? 3 : 4;
+            ModMT2242_Main.gblnItemTenpo = chkItemTenpo.Checked;
+            ModMT2242_Main.gblnAllTenpo = chkAllTenpo.Checked;
+            ModMT2242_Main.gdtbkyaku.Clear();
+            ModMT2242_Main.gdtbTenpo.Clear();
+
+            // Level 5 sets the SUB fields for カラー・サイズ and サイズ・カラー alone.
+            int intTypeMax = (ModMT2242_Main.gintRbnFlag1 >= 3) ? 5 : 4;
+            for (int int期間 = 1; int期間 <= 2; int期間++)
+            {
+                foreach (DataRow dROW in ModMT2242_Main.gdsData.Tables["KYAKU"].Rows)
+                {
+                    if (Conversions.ToInteger(dROW["KIKAN"]) != int期間)
+                    {
+                        continue;
+                    }
+                    for (int intType = 1; intType <= intTypeMax; intType++)
+                    {
+                        subdtbDataTable_To_dtbKyaku(int期間, intType, dROW);
+                    }
+                }
+            }
+
+            RptMT2242_Out rpt = new RptMT2242_Out();
+            rpt.DataSource = ModMT2242_Main.gdtbkyaku;
+            rpt.Run();
+            viewer.Document = rpt.Document;
+        }
+
         // '置き換え
         private void subdtbDataTable_To_dtbKyaku(int int期間, int intType, DataRow dROW)
         {
