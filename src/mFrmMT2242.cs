@@ -148,13 +148,13 @@ namespace MT2242
                             switch (ModMT2242_Main.gintCS_Type)
                             {
                                 case 1:
-                                    ModMT2242_Main.gItemData.strSUB1 = ModMT2242_Main.gFncSNAME_Nm_Get(8,Conversions.ToInteger(dROW["GSIZE"]));
+                                    ModMT2242_Main.gItemData.strSUB1 = ModMT2242_Main.gFncSNAME_Nm_Get(6,Conversions.ToInteger(dROW["GSIZE"]));
                                     break;
                                 case 2:
                                     ModMT2242_Main.gItemData.strSUB1 = Conversions.ToString(dROW["GSIZENM"]);
                                     break;
                                 case 3:
-                                    ModMT2242_Main.gItemData.strSUB1 = ModMT2242_Main.gFncSNAME_Nm_Get(8,Conversions.ToInteger(dROW["GSIZE"]));
+                                    ModMT2242_Main.gItemData.strSUB1 = ModMT2242_Main.gFncSNAME_Nm_Get(6,Conversions.ToInteger(dROW["GSIZE"]));
                                     break;
                                 case 4:
                                     ModMT2242_Main.gItemData.strSUB1 = Conversions.ToString(dROW["GSIZENM"]);
