@@ -16,9 +16,9 @@ namespace DataDynamics.ActiveReports
 		public object DataSource;
 		public global::DataDynamics.ActiveReports.Document.Document Document;
 
-		// Builds one section a <Section> of the layout, of the class its Type names, and in it one
-		// control a <Control>, in the layout's order: AR.Field makes a TextBox, AR.Label a Label,
-		// AR.Line a Line.
+		// Builds one section for each <Section> of the layout, of the class its Type names, and in
+		// it one control for each <Control>, in the layout's order: AR.Field makes a TextBox,
+		// AR.Label a Label, AR.Line a Line.
 		public void LoadLayout(Type type, string resourceName)
 		{
 			XmlDocument layout = new XmlDocument();
