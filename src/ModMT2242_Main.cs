@@ -9,7 +9,7 @@ namespace MT2242
 {
 	public static class ModMT2242_Main
 	{
-        // '集計用の一件分
+        // 集計用の一件分
         public struct ItemData
         {
             public int intTenpo;
@@ -34,9 +34,9 @@ namespace MT2242
         // The input, read from MT2242.xml at start: the tables SNAME and KYAKU.
         public static DataSet gdsData = new DataSet();
 
-        // '客数集計テーブル
+        // 客数集計テーブル
         public static DataTable gdtbkyaku = new DataTable();
-        // '客数店舗合計テーブル
+        // 客数店舗合計テーブル
         public static DataTable gdtbTenpo = new DataTable();
 
         // The counts start at 0, so that the first sum can read them.
@@ -64,7 +64,7 @@ namespace MT2242
             Application.Run(new mFrmMT2242());
         }
 
-        // '名称マスタから名称を取得 (intKBN 8 カラー, 6 サイズ)
+        // 名称マスタから名称を取得 (intKBN 8 カラー, 6 サイズ)
         public static string gFncSNAME_Nm_Get(int intKBN, int intCD)
         {
             foreach (DataRow dROW in gdsData.Tables["SNAME"].Rows)

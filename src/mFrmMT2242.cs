@@ -31,7 +31,7 @@ namespace MT2242
 {
 	public partial class mFrmMT2242 : System.Windows.Forms.Form
 	{
-        // '印刷ボタン: 客数を集計して、帳票をプレビューする
+        // 印刷ボタン: 客数を集計して、帳票をプレビューする
         private void btnPrint_Click(object sender, EventArgs e)
         {
             ModMT2242_Main.gintRbnFlag1 = rbnColor.Checked ? 1 : rbnSize.Checked ? 2 : rbnColorSize.Checked ? 3 : 4;
@@ -63,7 +63,7 @@ namespace MT2242
             viewer.Document = rpt.Document;
         }
 
-        // '置き換え
+        // 置き換え
         private void subdtbDataTable_To_dtbKyaku(int int期間, int intType, DataRow dROW)
         {
             // Key order must match the primary key of gdtbkyaku: store, maker, item, SUB1, SUB2.
@@ -232,7 +232,7 @@ namespace MT2242
             // to its key.
             ModMT2242_Main.gItemData.decKyaku = Conversions.ToDecimal(dROW["KYAKU_KSUU"]);
 
-            DataRow rowFind = default(DataRow);
+            DataRow rowFind;
             //店舗ごと集計
             if (ModMT2242_Main.gblnItemTenpo)
             {
@@ -245,7 +245,7 @@ namespace MT2242
                 rowFind = ModMT2242_Main.gdtbkyaku.Rows.Find(datKEY);
                 // Find returns null when no row has this key, and then a row is made. Because of
                 // this, each key appears once and repeated source rows add into it.
-                if ((rowFind == null))
+                if (rowFind == null)
                 {
                     //見つからない場合、新規レコードを追加する
                     subKyaku_Insert(int期間);
@@ -257,11 +257,11 @@ namespace MT2242
                 }
 
                 //客テーブル集計時のみ、店舗集計テーブルを集計。
-                if ((int期間 == 1 & intType == 3))
+                if (int期間 == 1 && intType == 3)
                 {
                     datKEY_Tenpo[0] = ModMT2242_Main.gItemData.intTenpo;
                     rowFind = ModMT2242_Main.gdtbTenpo.Rows.Find(datKEY_Tenpo);
-                    if ((rowFind == null))
+                    if (rowFind == null)
                     {
                         //見つからない場合、新規レコードを追加する
                         subKyakuTenpoTotal_Insert();
@@ -289,7 +289,7 @@ namespace MT2242
                 datKEY[4] = ModMT2242_Main.gItemData.strSUB2;
 
                 rowFind = ModMT2242_Main.gdtbkyaku.Rows.Find(datKEY);
-                if ((rowFind == null))
+                if (rowFind == null)
                 {
                     //見つからない場合、新規レコードを追加する
                     subKyaku_Insert(int期間);
@@ -302,11 +302,11 @@ namespace MT2242
 
                 // The same rule as the per-store block: only current-period intType 3 rows feed
                 // the customer total, here under store 99999.
-                if ((int期間 == 1 & intType == 3))
+                if (int期間 == 1 && intType == 3)
                 {
                     datKEY_Tenpo[0] = ModMT2242_Main.gItemData.intTenpo;
                     rowFind = ModMT2242_Main.gdtbTenpo.Rows.Find(datKEY_Tenpo);
-                    if ((rowFind == null))
+                    if (rowFind == null)
                     {
                         //見つからない場合、新規レコードを追加する
                         subKyakuTenpoTotal_Insert();
@@ -319,17 +319,13 @@ namespace MT2242
                 }
 
             }
-
-            return;
         }
 
-        // '集計テーブルレコード新規追加（客数）
+        // 集計テーブルレコード新規追加（客数）
         private void subKyaku_Insert(int int期間)
         {
         
-            DataRow rowNEW = null;
-        
-            rowNEW = ModMT2242_Main.gdtbkyaku.NewRow();
+            DataRow rowNEW = ModMT2242_Main.gdtbkyaku.NewRow();
             rowNEW["TENPO"] = ModMT2242_Main.gItemData.intTenpo;
             rowNEW["MAKER"] = ModMT2242_Main.gItemData.intMaker;
             rowNEW["HINBAN"] = ModMT2242_Main.gItemData.strHinban;
@@ -341,12 +337,9 @@ namespace MT2242
             // Otherwise the first sum fails or starts from a bad value.
             subKyaku_Update(int期間, rowNEW);
             ModMT2242_Main.gdtbkyaku.Rows.Add(rowNEW);
-
-            return;
-
         }
 
-        // '集計テーブルレコード更新（客数）
+        // 集計テーブルレコード更新（客数）
         private void subKyaku_Update(int int期間, DataRow rowFind)
         {
 
@@ -370,23 +363,18 @@ namespace MT2242
         }
 
 
-        // '集計テーブルレコード新規追加（客数店舗合計）
+        // 集計テーブルレコード新規追加（客数店舗合計）
         private void subKyakuTenpoTotal_Insert()
         {
 
-            DataRow rowNEW = null;
-        
-            rowNEW = ModMT2242_Main.gdtbTenpo.NewRow();
+            DataRow rowNEW = ModMT2242_Main.gdtbTenpo.NewRow();
             rowNEW["TENPO"] = ModMT2242_Main.gItemData.intTenpo;
 
             subKyakuTenpoTotal_Update(rowNEW);
             ModMT2242_Main.gdtbTenpo.Rows.Add(rowNEW);
-
-            return;
-
         }
 
-        // '集計テーブルレコード更新（客数店舗合計）
+        // 集計テーブルレコード更新（客数店舗合計）
         private void subKyakuTenpoTotal_Update(DataRow rowFind)
         {
             rowFind["D_KYAKU"] = ModMT2242_Main.gItemData.decKyaku + Conversions.ToDecimal(rowFind["D_KYAKU"]);
