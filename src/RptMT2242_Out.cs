@@ -21,7 +21,7 @@ namespace MT2242
 			// the .rpx exactly. If a name is missing, the cast has nothing to bind and the field
 			// is left unusable, so renaming a section in the designer needs the same change here.
 			this.PageHeader = ((DataDynamics.ActiveReports.PageHeader)(this.Sections["PageHeader"]));
-			// The group headers run from outermost to innermost: store, then supplier, then
+			// The group headers run from outermost to innermost: store, then maker, then
 			// product, then SUB1. Their footers below close in the reverse order, which is the
 			// nesting the layout defines for the subtotals.
 			this.GrpHTENPO = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHTENPO"]));
@@ -32,7 +32,7 @@ namespace MT2242
 			// those records, and the footers after it sum them.
 			this.Detail = ((DataDynamics.ActiveReports.Detail)(this.Sections["Detail"]));
 			// The footers go from innermost to outermost, so SUB1 subtotals print before the
-			// product, supplier and store totals. Each footer has its own set of controls bound
+			// product, maker and store totals. Each footer has its own set of controls bound
 			// further down.
 			this.GrpFSUB1 = ((DataDynamics.ActiveReports.GroupFooter)(this.Sections["GrpFSUB1"]));
 			this.GrpFHINBAN = ((DataDynamics.ActiveReports.GroupFooter)(this.Sections["GrpFHINBAN"]));
@@ -193,7 +193,7 @@ namespace MT2242
 			this.txtZ_KYAKU_KYAKU = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[26]));
 			this.txtSUB2_CD = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[27]));
 			this.txtSUB2_NM = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[28]));
-			// The Detail section has its own store and supplier code and name labels at 29 to 32.
+			// The Detail section has its own store and maker code and name labels at 29 to 32.
 			// Each footer below has a matching set, with the prefix S, H, M or T, at the end of
 			// its control list.
 			this.lblDTenpo_CD = ((DataDynamics.ActiveReports.Label)(this.Detail.Controls[29]));
@@ -270,7 +270,7 @@ namespace MT2242
 			this.lblF_MAKER = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[0]));
 			this.lblMMAKER_NM = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[1]));
 			this.Line = ((DataDynamics.ActiveReports.Line)(this.GrpFMAKER.Controls[2]));
-			// In the supplier and store footers the budget fields come first, before the gross
+			// In the maker and store footers the budget fields come first, before the gross
 			// profit, sales, customer and quantity fields, which are listed in reverse of the
 			// Detail order. Match on names, not on the order of Detail.
 			this.txtMAKER_ARARI_YOSAN = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[3]));
